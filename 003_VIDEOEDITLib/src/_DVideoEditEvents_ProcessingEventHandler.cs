@@ -1,0 +1,7 @@
+namespace VIDEOEDITLib {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public delegate void _DVideoEditEvents_ProcessingEventHandler(double iCurPos, double iDuration);
+}
