@@ -58,17 +58,17 @@ namespace AxSPELLCHECKERLib
             parent.RaiseOnBadWordTyped(parent, e);
         }
 
-        public virtual void BadWord(SPELLCHECKERLib.SpellChecker @object, string word, out object skip)
+        public virtual void BadWord(SPELLCHECKERLib.SpellChecker @object, string word, ref object skip)
         {
             _ISpellCheckerEvents_BadWordEvent e = new _ISpellCheckerEvents_BadWordEvent(@object, word);
             parent.RaiseOnBadWord(parent, e);
-            // The out parameter is filled only after RaiseOnBadWord has returned, so the component
+            // The ref parameter is set only after RaiseOnBadWord has returned, so the component
             // receives whatever skip holds once every handler has run. If no handler set it, the
             // args object's own value is returned.
             skip = e.skip;
         }
 
-        public virtual void WordEncountered(SPELLCHECKERLib.SpellChecker @object, out object cancel)
+        public virtual void WordEncountered(SPELLCHECKERLib.SpellChecker @object, ref object cancel)
         {
             _ISpellCheckerEvents_WordEncounteredEvent e = new _ISpellCheckerEvents_WordEncounteredEvent(@object);
             parent.RaiseOnWordEncountered(parent, e);

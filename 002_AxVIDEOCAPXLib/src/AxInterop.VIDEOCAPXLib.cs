@@ -105,6 +105,66 @@ namespace AxVIDEOCAPXLib {
         }
     }
 
+    public class _DVideoCapXEvents_MouseDownEvent
+    {
+        
+        public System.Int16 button;
+        
+        public System.Int16 shift;
+        
+        public int x;
+        
+        public int y;
+
+        public _DVideoCapXEvents_MouseDownEvent(System.Int16 button, System.Int16 shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DVideoCapXEvents_MouseMoveEvent
+    {
+        
+        public System.Int16 button;
+        
+        public System.Int16 shift;
+        
+        public int x;
+        
+        public int y;
+
+        public _DVideoCapXEvents_MouseMoveEvent(System.Int16 button, System.Int16 shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
+    public class _DVideoCapXEvents_MouseUpEvent
+    {
+        
+        public System.Int16 button;
+        
+        public System.Int16 shift;
+        
+        public int x;
+        
+        public int y;
+
+        public _DVideoCapXEvents_MouseUpEvent(System.Int16 button, System.Int16 shift, int x, int y)
+        {
+            this.button = button;
+            this.shift = shift;
+            this.x = x;
+            this.y = y;
+        }
+    }
+
     public class AxVideoCapXEventMulticaster : VIDEOCAPXLib._DVideoCapXEvents
     {
         

@@ -170,6 +170,12 @@ namespace VIDEOEDITLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
+        
+        public virtual extern event _DVideoEditEvents_CompleteEventHandler Complete;
+        
+        public virtual extern event _DVideoEditEvents_ProcessingEventHandler Processing;
+        
+        public virtual extern event _DVideoEditEvents_OnPlayingEventHandler OnPlaying;
     }
     
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -523,5 +523,47 @@ namespace VIDEOCAPXLib {
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(-552)]
         public virtual extern void AboutBox();
+
+        public virtual extern event _DVideoCapXEvents_CaptureStartEventHandler CaptureStart;
+
+        public virtual extern event _DVideoCapXEvents_CaptureEndEventHandler CaptureEnd;
+
+        public virtual extern event _DVideoCapXEvents_ClickEventHandler Click;
+
+        public virtual extern event _DVideoCapXEvents_DblClickEventHandler DblClick;
+
+        public virtual extern event _DVideoCapXEvents_ConnectionRequestEventHandler ConnectionRequest;
+
+        public virtual extern event _DVideoCapXEvents_PlayerEndEventHandler PlayerEnd;
+
+        public virtual extern event _DVideoCapXEvents_PlayerChangeStateEventHandler PlayerChangeState;
+
+        public virtual extern event _DVideoCapXEvents_RecompressCompletedEventHandler RecompressCompleted;
+
+        public virtual extern event _DVideoCapXEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event _DVideoCapXEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event _DVideoCapXEvents_MouseUpEventHandler MouseUp;
+
+        public virtual extern event _DVideoCapXEvents_ConnectionClosedEventHandler ConnectionClosed;
+
+        public virtual extern event _DVideoCapXEvents_KeyDownEventHandler KeyDown;
+
+        public virtual extern event _DVideoCapXEvents_KeyPressEventHandler KeyPress;
+
+        public virtual extern event _DVideoCapXEvents_KeyUpEventHandler KeyUp;
+
+        public virtual extern event _DVideoCapXEvents_FullscreenLostEventHandler FullscreenLost;
+
+        public virtual extern event _DVideoCapXEvents_RecompressProgressEventHandler RecompressProgress;
+
+        public virtual extern event _DVideoCapXEvents_CaptureReadyEventHandler CaptureReady;
+
+        public virtual extern event _DVideoCapXEvents_DeviceLostEventHandler DeviceLost;
+
+        public virtual extern event _DVideoCapXEvents_NewFrameEventHandler NewFrame;
+
+        public virtual extern event _DVideoCapXEvents_OnStatusEventHandler OnStatus;
     }
 }

@@ -1,0 +1,6 @@
+namespace VIDEOEDITLib {
+    
+    
+    public enum MYEFFECT {
+    }
+}

@@ -1,0 +1,15 @@
+namespace VIDEOEDITLib {
+    using System.Runtime.InteropServices;
+    
+    
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ComVisible(false)]
+    public interface _DVideoEditEvents_Event {
+        
+        event _DVideoEditEvents_CompleteEventHandler Complete;
+        
+        event _DVideoEditEvents_ProcessingEventHandler Processing;
+        
+        event _DVideoEditEvents_OnPlayingEventHandler OnPlaying;
+    }
+}

@@ -1,0 +1,62 @@
+using System;
+using System.Windows.Forms;
+using AxSPELLCHECKERLib;
+using AxVIDEOCAPXLib;
+using AxVIDEOEDITLib;
+using Xunit;
+
+public class AxControlTests
+{
+    [Fact]
+    public void BadWordHandlerSkipGoesBackToTheControl()
+    {
+        using (var control = new AxSpellChecker())
+        {
+            string seen = null;
+            control.BadWord += (sender, e) => { seen = e.word; e.skip = true; };
+            object skip = false;
+            new AxSpellCheckerEventMulticaster(control).BadWord(null, "wrod", ref skip);
+            Assert.Equal("wrod", seen);
+            Assert.Equal(true, skip);
+        }
+    }
+
+    [Fact]
+    public void VideoCapXHandlersSendCancelAndKeyBack()
+    {
+        using (var control = new AxVideoCapX())
+        {
+            control.RecompressProgress += (sender, e) => e.cancel = e.nPercent >= 50 ? 1 : 0;
+            control.KeyPressEvent += (sender, e) => e.keyAscii = (short)char.ToUpper((char)e.keyAscii);
+            var multicaster = new AxVideoCapXEventMulticaster(control);
+            int cancel = 0;
+            multicaster.RecompressProgress(50, ref cancel);
+            short key = (short)'q';
+            multicaster.KeyPress(ref key);
+            Assert.Equal(1, cancel);
+            Assert.Equal((short)'Q', key);
+        }
+    }
+
+    [Fact]
+    public void VideoEditProcessingCarriesPositionAndDuration()
+    {
+        using (var control = new AxVideoEdit())
+        {
+            _DVideoEditEvents_ProcessingEvent seen = null;
+            control.Processing += (sender, e) => seen = e;
+            new AxVideoEditEventMulticaster(control).Processing(12.5, 60);
+            Assert.Equal(12.5, seen.iCurPos);
+            Assert.Equal(60, seen.iDuration);
+        }
+    }
+
+    [Fact]
+    public void PropertyWithoutActiveXControlThrows()
+    {
+        using (var control = new AxSpellChecker())
+        {
+            Assert.Throws<AxHost.InvalidActiveXStateException>(() => control.DictionaryCount);
+        }
+    }
+}
