@@ -8,6 +8,7 @@ namespace VIDEOCAPXLib {
   public interface VideoCapX : _DVideoCapX, _DVideoCapXEvents_Event {
   }
   
+  [ComEventInterface(typeof(_DVideoCapXEvents), typeof(_DVideoCapXEvents_EventProvider))]
   [TypeLibType(TypeLibTypeFlags.FHidden)]
   [ComVisible(false)]
   public interface _DVideoCapXEvents_Event {
