@@ -10,6 +10,7 @@ namespace Stubs
 {
     using System;
     using System.Collections.Generic;
+    using System.Reflection;
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.ComTypes;
 
@@ -33,6 +34,16 @@ namespace Stubs
         public void Fire<T>(Action<T> callback)
         {
             this.points[typeof(T).GUID].Fire(callback);
+        }
+
+        /// <summary>
+        /// Makes the event provider that the _Event interface T names on this container, as the
+        /// runtime does for the events of a COM object.
+        /// </summary>
+        protected T ProviderOf<T>()
+        {
+            Type provider = ((ComEventInterfaceAttribute)typeof(T).GetCustomAttributes(typeof(ComEventInterfaceAttribute), false)[0]).EventProvider;
+            return (T)Activator.CreateInstance(provider, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { this }, null);
         }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)

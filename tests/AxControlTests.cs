@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using AxSPELLCHECKERLib;
 using AxVIDEOCAPXLib;
 using AxVIDEOEDITLib;
+using Stubs;
 using Xunit;
 
 public class AxControlTests
@@ -48,6 +49,36 @@ public class AxControlTests
             new AxVideoEditEventMulticaster(control).Processing(12.5, 60);
             Assert.Equal(12.5, seen.iCurPos);
             Assert.Equal(60, seen.iDuration);
+        }
+    }
+
+    [Fact]
+    public void SitedVideoCapXHandlerGetsTheStandInsEvent()
+    {
+        var standIn = new VideoCapXStandIn();
+        using (var control = new AxVideoCapX())
+        {
+            AxHostSite.Site(control, standIn);
+            string status = null;
+            control.OnStatus += (sender, e) => status = e.status + "/" + e.hr;
+            standIn.Fire<VIDEOCAPXLib._DVideoCapXEvents>(sink => sink.OnStatus(2, 5));
+            AxHostSite.Unsite(control);
+            Assert.Equal("2/5", status);
+        }
+    }
+
+    [Fact]
+    public void SitedVideoEditHandlerGetsTheStandInsEvent()
+    {
+        var standIn = new VideoEditStandIn();
+        using (var control = new AxVideoEdit())
+        {
+            AxHostSite.Site(control, standIn);
+            double playing = 0;
+            control.OnPlaying += (sender, e) => playing = e.iCurrent;
+            standIn.Fire<VIDEOEDITLib._DVideoEditEvents>(sink => sink.OnPlaying(3.25));
+            AxHostSite.Unsite(control);
+            Assert.Equal(3.25, playing);
         }
     }
 
