@@ -40,7 +40,7 @@ public class EventProviderTests
     }
 
     [Fact]
-    public void TextStatisticsProviderRemovesOnlyTheHandlerGiven()
+    public void TextStatisticsProviderRemovesOnlyTheHandlerGivenAndDisposes()
     {
         var container = new ConnectionPointContainer(typeof(_ITextStatisticsEvents));
         var provider = new _ITextStatisticsEvents_EventProvider(container);
@@ -56,6 +56,11 @@ public class EventProviderTests
         container.Fire<_ITextStatisticsEvents>(sink => sink.OnError(null, sceErrorConstants.sceInvalidWord, "again"));
         Assert.Equal("no text", first);
         Assert.Equal("sceInvalidWord: again", second);
+
+        provider.Dispose();
+        second = null;
+        container.Fire<_ITextStatisticsEvents>(sink => sink.OnError(null, sceErrorConstants.sceInvalidWord, "gone"));
+        Assert.Null(second);
     }
 
     [Fact]
