@@ -14,11 +14,18 @@ public class AxControlTests
         using (var control = new AxSpellChecker())
         {
             string seen = null;
-            control.BadWord += (sender, e) => { seen = e.word; e.skip = true; };
+            object skipSeen = null;
+            control.BadWord += (sender, e) => { seen = e.word; skipSeen = e.skip; e.skip = true; };
             object skip = false;
-            new AxSpellCheckerEventMulticaster(control).BadWord(null, "wrod", ref skip);
+            var multicaster = new AxSpellCheckerEventMulticaster(control);
+            multicaster.BadWord(null, "wrod", ref skip);
             Assert.Equal("wrod", seen);
+            Assert.Equal(false, skipSeen);
             Assert.Equal(true, skip);
+
+            object cancel = true;
+            multicaster.WordEncountered(null, ref cancel);
+            Assert.Equal(true, cancel);
         }
     }
 

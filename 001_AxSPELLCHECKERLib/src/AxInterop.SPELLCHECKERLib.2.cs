@@ -82,10 +82,12 @@ namespace AxSPELLCHECKERLib
         
         public _ISpellCheckerEvents_BadWordEvent
             (SPELLCHECKERLib.SpellChecker @object,
-            string word)
+            string word,
+            object skip)
         {
             this.@object = @object;
             this.word = word;
+            this.skip = skip;
         }
     }
 
@@ -98,9 +100,11 @@ namespace AxSPELLCHECKERLib
         public object cancel;
         
         public _ISpellCheckerEvents_WordEncounteredEvent
-            (SPELLCHECKERLib.SpellChecker @object)
+            (SPELLCHECKERLib.SpellChecker @object,
+            object cancel)
         {
             this.@object = @object;
+            this.cancel = cancel;
         }
     }
 

@@ -60,17 +60,17 @@ namespace AxSPELLCHECKERLib
 
         public virtual void BadWord(SPELLCHECKERLib.SpellChecker @object, string word, ref object skip)
         {
-            _ISpellCheckerEvents_BadWordEvent e = new _ISpellCheckerEvents_BadWordEvent(@object, word);
+            _ISpellCheckerEvents_BadWordEvent e = new _ISpellCheckerEvents_BadWordEvent(@object, word, skip);
             parent.RaiseOnBadWord(parent, e);
             // The ref parameter is set only after RaiseOnBadWord has returned, so the component
             // receives whatever skip holds once every handler has run. If no handler set it, the
-            // args object's own value is returned.
+            // value that the component passed in goes back.
             skip = e.skip;
         }
 
         public virtual void WordEncountered(SPELLCHECKERLib.SpellChecker @object, ref object cancel)
         {
-            _ISpellCheckerEvents_WordEncounteredEvent e = new _ISpellCheckerEvents_WordEncounteredEvent(@object);
+            _ISpellCheckerEvents_WordEncounteredEvent e = new _ISpellCheckerEvents_WordEncounteredEvent(@object, cancel);
             parent.RaiseOnWordEncountered(parent, e);
             // As with BadWord, cancel is read after all handlers have run. The args object's value
             // is the one the component receives.
