@@ -225,7 +225,7 @@ namespace Stubs
             if (!alreadyExists)
             {
                 words.Add(newWord);
-                File.AppendAllText(this.ActiveCustomDictionaryPath, newWord + Environment.NewLine);
+                File.WriteAllLines(this.ActiveCustomDictionaryPath, words);
             }
             this.Fire<_ISpellCheckerEvents>(sink => sink.WordAdded(this, newWord, this.ActiveCustomDictionaryPath, alreadyExists));
         }

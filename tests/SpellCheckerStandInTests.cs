@@ -77,6 +77,13 @@ public class SpellCheckerStandInTests : IDisposable
         Assert.False(added.alreadyExists);
         Assert.True(this.control.DoesWordExist("Frobnicate"));
         Assert.Equal(new[] { "frobnicate" }, File.ReadAllLines(custom));
+
+        string handMade = Path.Combine(this.folder, "handmade.txt");
+        File.WriteAllText(handMade, "alpha");
+        this.control.OpenCustomDictionary(handMade);
+        this.control.ActiveCustomDictionaryPath = handMade;
+        this.control.AddWord("beta");
+        Assert.Equal(new[] { "alpha", "beta" }, File.ReadAllLines(handMade));
     }
 
     [Fact]
