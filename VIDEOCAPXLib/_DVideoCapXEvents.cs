@@ -157,13 +157,4 @@ namespace VIDEOCAPXLib {
   
   [ComVisible(false)]
   public delegate void _DVideoCapXEvents_RecompressProgressEventHandler(int nPercent, ref int Cancel);
-  
-  public enum vcxUseVideoFilterEnum {
-    
-    vcxNo = 0,
-    
-    vcxBoth = 1,
-    
-    vcxPreviewOnly = 2,
-  }
 }
