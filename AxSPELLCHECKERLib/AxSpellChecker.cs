@@ -865,13 +865,13 @@ namespace AxSPELLCHECKERLib
             this.ocx.ShowTextControlPopupAtPos(x, y);
         }
         
-        public virtual int CheckTextControl(SPELLCHECKERLib.scrCheckingRange __MIDL_0015)
+        public virtual int CheckTextControl(SPELLCHECKERLib.scrCheckingRange checkingRange)
         {
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("CheckTextControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.CheckTextControl(__MIDL_0015);
+            int retVal = this.ocx.CheckTextControl(checkingRange);
             return retVal;
         }
         
@@ -968,13 +968,13 @@ namespace AxSPELLCHECKERLib
             this.ocx.CreateLexFromSpt(dictionaryName, dictionaryDescription, wordListFile, sptFile, outputLexFile, caseSensitive);
         }
         
-        public virtual void CreateLexFromCodePage(string dicitionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive)
+        public virtual void CreateLexFromCodePage(string dictionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive)
         {
             if ((this.ocx == null))
             {
                 throw new AxHost.InvalidActiveXStateException("CreateLexFromCodePage", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.CreateLexFromCodePage(dicitionaryName, dictionaryDescription, wordListFile, codePage, outputLexFile, caseSensitive);
+            this.ocx.CreateLexFromCodePage(dictionaryName, dictionaryDescription, wordListFile, codePage, outputLexFile, caseSensitive);
         }
         
         public virtual void ExtractWordsFromLex(string dictionaryName, string outputWordList)

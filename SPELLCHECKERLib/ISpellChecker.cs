@@ -100,7 +100,7 @@ namespace SPELLCHECKERLib
 
         void ShowTextControlPopupAtPos(int x, int y);
 
-        int CheckTextControl(scrCheckingRange __MIDL_0015);
+        int CheckTextControl(scrCheckingRange checkingRange);
 
         void WriteLabelsTemplate(string labelsFileName);
 
@@ -122,7 +122,7 @@ namespace SPELLCHECKERLib
 
         void CreateLexFromSpt(string dictionaryName, string dictionaryDescription, string wordListFile, string sptFile, string outputLexFile, bool caseSensitive);
 
-        void CreateLexFromCodePage(string dicitionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive);
+        void CreateLexFromCodePage(string dictionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive);
 
         void ExtractWordsFromLex(string dictionaryName, string outputWordList);
 

@@ -90,22 +90,22 @@ namespace SPELLCHECKERLib
 
                 // Each subscription gets its own helper rather than sharing one, so each one has
                 // its own cookie and can be unadvised without affecting the others.
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
                 // Advise registers the helper with the component and returns a cookie for this
                 // single connection. If Advise throws, the helper is never added to the list, so
                 // the list only holds advised helpers.
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // Unadvise needs this cookie later, so it is kept on the helper that the list
                 // stores.
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
+                helper.m_dwCookie = cookie;
                 // Only this event's delegate field is set on the helper. The matching remove
                 // method looks only at this field, so helpers made for other events never match
                 // it.
-                _ISpellCheckerEvents_SinkHelper.m_WordCorrectedManuallyDelegate = value;
+                helper.m_WordCorrectedManuallyDelegate = value;
                 // The list's count now includes this helper, and that count decides when a later
                 // remove releases the connection.
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -128,11 +128,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                         // Delegate equality compares target and method, so removing a new delegate
                         // built from the same method and instance still finds the helper that was
                         // stored.
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordCorrectedManuallyDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordCorrectedManuallyDelegate.Equals(value))
+                        if (helper.m_WordCorrectedManuallyDelegate != null && helper.m_WordCorrectedManuallyDelegate.Equals(value))
                         {
                             // Removing at i while looping up to the old count is fine only because
                             // the loop breaks right after. Only one helper is removed per call,
@@ -140,7 +140,7 @@ namespace SPELLCHECKERLib
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             // The helper leaves the list before Unadvise runs, so if Unadvise
                             // throws, the list no longer holds that helper.
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Example: a BadWord handler and a WordCorrected handler are added,
                             // giving two helpers. Removing the BadWord handler sees count 2 and
                             // keeps the connection. Removing the WordCorrected handler then sees
@@ -177,14 +177,14 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
                 // Every event type advises through the same connection point, so this gives a
                 // separate cookie from any helpers made for other events.
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_WordCorrectedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordCorrectedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -203,11 +203,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordCorrectedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordCorrectedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_WordCorrectedDelegate != null && helper.m_WordCorrectedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Example: one WordCorrected handler and nothing else gives count 1,
                             // so removing it unadvises and releases. With one more OnError
                             // handler, the count is 2 and the connection stays open.
@@ -237,14 +237,14 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
                 // If Advise fails, the lock is still released as the exception leaves the lock
                 // block, and the list keeps its earlier contents.
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_BadWordTypedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_BadWordTypedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -261,13 +261,13 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
                         // The null check skips helpers created for other events, because their
                         // BadWordTyped field was never set.
-                        if (_ISpellCheckerEvents_SinkHelper.m_BadWordTypedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_BadWordTypedDelegate.Equals(value))
+                        if (helper.m_BadWordTypedDelegate != null && helper.m_BadWordTypedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -294,12 +294,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_BadWordDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_BadWordDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -316,13 +316,13 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_BadWordDelegate != null && _ISpellCheckerEvents_SinkHelper.m_BadWordDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_BadWordDelegate != null && helper.m_BadWordDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
                             // The cookie stored when this helper was advised identifies exactly
                             // which connection is dropped, leaving the other helpers connected.
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 Marshal.ReleaseComObject(this.m_ConnectionPoint);
@@ -349,12 +349,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_WordEncounteredDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordEncounteredDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -371,11 +371,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordEncounteredDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordEncounteredDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_WordEncounteredDelegate != null && helper.m_WordEncounteredDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The release decision uses the count from before the removal, not the
                             // count after it.
                             if (count <= 1)
@@ -403,12 +403,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_WordAddedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordAddedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -425,11 +425,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordAddedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordAddedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_WordAddedDelegate != null && helper.m_WordAddedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 // After this, all handlers of every event are detached, and the
@@ -458,12 +458,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_CustomDictionaryClearedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_CustomDictionaryClearedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -479,11 +479,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_CustomDictionaryClearedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_CustomDictionaryClearedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_CustomDictionaryClearedDelegate != null && helper.m_CustomDictionaryClearedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             if (count <= 1)
                             {
                                 // Reached only when this was the single remaining helper, so no
@@ -512,12 +512,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_WordAddedToIgnoreDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordAddedToIgnoreDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -534,11 +534,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordAddedToIgnoreDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordAddedToIgnoreDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_WordAddedToIgnoreDelegate != null && helper.m_WordAddedToIgnoreDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Example: three helpers of any mix give count 3, so removing one
                             // leaves the connection open with two still advised.
                             if (count <= 1)
@@ -567,12 +567,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_IgnoreAllClearedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_IgnoreAllClearedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -589,11 +589,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_IgnoreAllClearedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_IgnoreAllClearedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_IgnoreAllClearedDelegate != null && helper.m_IgnoreAllClearedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The connection is released only when the list held exactly this one
                             // helper before removal.
                             if (count <= 1)
@@ -621,12 +621,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_WordAddedToChangeAllDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordAddedToChangeAllDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -643,11 +643,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordAddedToChangeAllDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordAddedToChangeAllDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_WordAddedToChangeAllDelegate != null && helper.m_WordAddedToChangeAllDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Later adds start from a null connection point and rebuild both
                             // fields through Init.
                             if (count <= 1)
@@ -676,12 +676,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_ChangeAllClearedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_ChangeAllClearedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -698,11 +698,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_ChangeAllClearedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_ChangeAllClearedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_ChangeAllClearedDelegate != null && helper.m_ChangeAllClearedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The other event types count toward this total, so the last handler
                             // of this event alone does not release the connection.
                             if (count <= 1)
@@ -731,12 +731,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_WordAutocorrectedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_WordAutocorrectedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -752,11 +752,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_WordAutocorrectedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_WordAutocorrectedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_WordAutocorrectedDelegate != null && helper.m_WordAutocorrectedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Release happens here only when the removed helper was the last one
                             // of any event type.
                             if (count <= 1)
@@ -785,12 +785,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_OnErrorDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OnErrorDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -807,11 +807,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_OnErrorDelegate != null && _ISpellCheckerEvents_SinkHelper.m_OnErrorDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_OnErrorDelegate != null && helper.m_OnErrorDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // After the last helper goes, both fields are set to null and Init is
                             // needed again before any new subscription.
                             if (count <= 1)
@@ -840,12 +840,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_NonModalDialogControlWasClickedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_NonModalDialogControlWasClickedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -862,11 +862,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_NonModalDialogControlWasClickedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_NonModalDialogControlWasClickedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_NonModalDialogControlWasClickedDelegate != null && helper.m_NonModalDialogControlWasClickedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // The count read before RemoveAt decides the release. A value of 1
                             // means the list is now empty.
                             if (count <= 1)
@@ -895,12 +895,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_CustomDialogDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_CustomDialogDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -917,11 +917,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_CustomDialogDelegate != null && _ISpellCheckerEvents_SinkHelper.m_CustomDialogDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_CustomDialogDelegate != null && helper.m_CustomDialogDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Releasing the connection point ends this provider's hold on it until
                             // the next add runs Init.
                             if (count <= 1)
@@ -950,12 +950,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_OptionsDialogClosedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_OptionsDialogClosedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -972,11 +972,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_OptionsDialogClosedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_OptionsDialogClosedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_OptionsDialogClosedDelegate != null && helper.m_OptionsDialogClosedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // Only the removal of the single remaining helper releases the
                             // connection point and clears the list.
                             if (count <= 1)
@@ -1005,12 +1005,12 @@ namespace SPELLCHECKERLib
                     this.Init();
                 }
 
-                _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = new _ISpellCheckerEvents_SinkHelper();
+                _ISpellCheckerEvents_SinkHelper helper = new _ISpellCheckerEvents_SinkHelper();
                 int cookie;
-                this.m_ConnectionPoint.Advise(_ISpellCheckerEvents_SinkHelper, out cookie);
-                _ISpellCheckerEvents_SinkHelper.m_dwCookie = cookie;
-                _ISpellCheckerEvents_SinkHelper.m_AutoCorrectDialogClosedDelegate = value;
-                this.m_aEventSinkHelpers.Add(_ISpellCheckerEvents_SinkHelper);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
+                helper.m_dwCookie = cookie;
+                helper.m_AutoCorrectDialogClosedDelegate = value;
+                this.m_aEventSinkHelpers.Add(helper);
             }
         }
 
@@ -1027,11 +1027,11 @@ namespace SPELLCHECKERLib
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int i = 0; i < count; i = i + 1)
                     {
-                        _ISpellCheckerEvents_SinkHelper _ISpellCheckerEvents_SinkHelper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                        if (_ISpellCheckerEvents_SinkHelper.m_AutoCorrectDialogClosedDelegate != null && _ISpellCheckerEvents_SinkHelper.m_AutoCorrectDialogClosedDelegate.Equals(value))
+                        _ISpellCheckerEvents_SinkHelper helper = (_ISpellCheckerEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        if (helper.m_AutoCorrectDialogClosedDelegate != null && helper.m_AutoCorrectDialogClosedDelegate.Equals(value))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(i);
-                            this.m_ConnectionPoint.Unadvise(_ISpellCheckerEvents_SinkHelper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                             // When this removal leaves no helpers, the connection point is
                             // released and the provider returns to its never-used state.
                             if (count <= 1)

@@ -445,7 +445,7 @@ namespace Stubs
         {
         }
 
-        public int CheckTextControl(scrCheckingRange __MIDL_0015)
+        public int CheckTextControl(scrCheckingRange checkingRange)
         {
             return 0;
         }
@@ -488,7 +488,7 @@ namespace Stubs
         {
         }
 
-        public void CreateLexFromCodePage(string dicitionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive)
+        public void CreateLexFromCodePage(string dictionaryName, string dictionaryDescription, string wordListFile, string codePage, string outputLexFile, bool caseSensitive)
         {
         }
 
