@@ -42,32 +42,13 @@ namespace SPELLCHECKERLib
         private void Init()
         {
             ComTypes.IConnectionPoint pCP;
-            // These 16 bytes form the Guid handed to FindConnectionPoint as the id of the outgoing
-            // interface. Every add goes through this one connection point, whichever event it
-            // subscribes to.
-            System.Guid tmp = new System.Guid(new byte[]
-			{
-				158,
-				214,
-				75,
-				107,
-				22,
-				244,
-				216,
-				72,
-				171,
-				129,
-				149,
-				48,
-				182,
-				221,
-				211,
-				195
-			});
+            // The event interface's Guid is the id handed to FindConnectionPoint. Every add goes
+            // through this one connection point, whichever event it subscribes to.
+            System.Guid guid = typeof(_ISpellCheckerEvents).GUID;
             // If this call throws, neither field is assigned, so the connection point stays null
             // and the next add calls Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pCP);
-            this.m_ConnectionPoint = (ComTypes.IConnectionPoint)pCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out pCP);
+            this.m_ConnectionPoint = pCP;
             // The list is created only after the connection point lookup succeeds, so a failed
             // lookup leaves any earlier list state as it was.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -125,25 +125,7 @@ namespace SPELLCHECKERLib
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             
-            System.Guid guid = new System.Guid(new byte[16]
-			{
-				30,
-				7,
-				102,
-				75,
-				151,
-				253,
-				140,
-				77,
-				168,
-				41,
-				233,
-				1,
-				93,
-				97,
-				174,
-				188
-			});
+            System.Guid guid = typeof(_ITextStatisticsEvents).GUID;
             // If the container does not support this interface, FindConnectionPoint raises a COM
             // exception before either field is assigned, so the provider stays uninitialised.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out connectionPoint);

@@ -2,7 +2,7 @@ namespace VIDEOCAPXLib {
 
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute(typeof(global::VIDEOCAPXLib._DVideoCapXEvents))]
     [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
-    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(38)))]
+    [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | global::System.Runtime.InteropServices.TypeLibTypeFlags.FLicensed | global::System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
     [global::System.Runtime.InteropServices.GuidAttribute("912FB007-DD9A-11D3-BD8D-DAAFCB8D9378")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class VideoCapXClass : _DVideoCapX, VideoCapX, _DVideoCapXEvents_Event {

@@ -7,7 +7,7 @@ namespace VIDEOCAPXLib
     /// TypeLibrary Wrapper for interface _DVideoCapX
     /// </summary>
     [ComImport()]
-    [TypeLibTypeAttribute(((short)(4112)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [GuidAttribute("912FB005-DD9A-11D3-BD8D-DAAFCB8D9378")]
     [InterfaceTypeAttribute(ComInterfaceType.InterfaceIsIDispatch)]
     public interface _DVideoCapX

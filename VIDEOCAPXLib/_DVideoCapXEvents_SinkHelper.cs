@@ -1,7 +1,7 @@
 namespace VIDEOCAPXLib
 {
 	
-	[System.Runtime.InteropServices.TypeLibType(((System.Int16)(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)))]
+	[System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
 	[System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
 	public  sealed class _DVideoCapXEvents_SinkHelper : _DVideoCapXEvents
 	{

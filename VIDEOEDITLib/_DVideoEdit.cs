@@ -6,7 +6,7 @@ namespace VIDEOEDITLib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4112)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("EB16F732-91F9-4375-AF8A-FE8834D90D9D")]
     public interface _DVideoEdit {
         

@@ -5,7 +5,7 @@ namespace VIDEOEDITLib {
     
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibType(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.Guid("6524BEE2-E01F-43B7-917E-73314B00BE73")]
     public interface _DVideoEditEvents {
         
