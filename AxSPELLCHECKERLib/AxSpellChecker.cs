@@ -871,8 +871,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("CheckTextControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.CheckTextControl(checkingRange);
-            return retVal;
+            return this.ocx.CheckTextControl(checkingRange);
         }
         
         public virtual void WriteLabelsTemplate(string labelsFileName)
@@ -935,8 +934,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetReplacement", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetReplacement(word);
-            return retVal;
+            return this.ocx.GetReplacement(word);
         }
         
         public virtual int GetSuggestionCount(string word)
@@ -945,8 +943,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSuggestionCount", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetSuggestionCount(word);
-            return retVal;
+            return this.ocx.GetSuggestionCount(word);
         }
         
         public virtual string GetSuggestion(string word, int suggestionIndex)
@@ -955,8 +952,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetSuggestion", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSuggestion(word, suggestionIndex);
-            return retVal;
+            return this.ocx.GetSuggestion(word, suggestionIndex);
         }
         
         public virtual void CreateLexFromSpt(string dictionaryName, string dictionaryDescription, string wordListFile, string sptFile, string outputLexFile, bool caseSensitive)
@@ -1019,8 +1015,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GenerateStatisticsFromString", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            SPELLCHECKERLib.TextStatistics retVal = this.ocx.GenerateStatisticsFromString(text);
-            return retVal;
+            return this.ocx.GenerateStatisticsFromString(text);
         }
         
         public virtual SPELLCHECKERLib.TextStatistics GenerateStatisticsFromTextControl(int handle)
@@ -1029,8 +1024,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GenerateStatisticsFromTextControl", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            SPELLCHECKERLib.TextStatistics retVal = this.ocx.GenerateStatisticsFromTextControl(handle);
-            return retVal;
+            return this.ocx.GenerateStatisticsFromTextControl(handle);
         }
         
         public virtual void InitializeAutoCorrection(string autoCorrectFileName)
@@ -1057,8 +1051,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("AutoCorrectOptionsDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AutoCorrectOptionsDlg();
-            return retVal;
+            return this.ocx.AutoCorrectOptionsDlg();
         }
         
         public virtual bool CorrectText(string text, out object correctedText, bool capitalizeFirstLetter)
@@ -1067,8 +1060,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("CorrectText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.CorrectText(text, out correctedText, capitalizeFirstLetter);
-            return retVal;
+            return this.ocx.CorrectText(text, out correctedText, capitalizeFirstLetter);
         }
         
         public virtual void AddAutoCorrectReplacement(string wordToBeReplaced, string replacement)
@@ -1122,8 +1114,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetFirstLetterException", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFirstLetterException(index);
-            return retVal;
+            return this.ocx.GetFirstLetterException(index);
         }
         
         public virtual void AddTwoInitCapsException(string exception)
@@ -1150,8 +1141,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetTwoInitCapsException", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetTwoInitCapsException(index);
-            return retVal;
+            return this.ocx.GetTwoInitCapsException(index);
         }
         
         public virtual void AddOtherException(string exception)
@@ -1178,8 +1168,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetOtherException", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetOtherException(index);
-            return retVal;
+            return this.ocx.GetOtherException(index);
         }
         
         public virtual void OpenDictionary(string dictFileName)
@@ -1206,8 +1195,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetDictionaryPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetDictionaryPath(index);
-            return retVal;
+            return this.ocx.GetDictionaryPath(index);
         }
         
         public virtual void OpenCustomDictionary(string customDictFileName)
@@ -1234,8 +1222,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetCustomDictionaryPath", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetCustomDictionaryPath(index);
-            return retVal;
+            return this.ocx.GetCustomDictionaryPath(index);
         }
         
         public virtual void CreateCustomDictionary(string customDictFileName)
@@ -1253,8 +1240,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("CheckText", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.CheckText(text, out exitStatus);
-            return retVal;
+            return this.ocx.CheckText(text, out exitStatus);
         }
         
         public virtual void AddWord(string newWord)
@@ -1308,8 +1294,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("DoesWordExist", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.DoesWordExist(word);
-            return retVal;
+            return this.ocx.DoesWordExist(word);
         }
         
         public virtual void EmptyCustomDictionary(string dictFileName)
@@ -1327,8 +1312,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("CharType", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            SPELLCHECKERLib.ctCharType retVal = this.ocx.CharType(ch);
-            return retVal;
+            return this.ocx.CharType(ch);
         }
         
         public virtual string GetLanguageName(string dictFileName)
@@ -1337,8 +1321,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("GetLanguageName", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetLanguageName(dictFileName);
-            return retVal;
+            return this.ocx.GetLanguageName(dictFileName);
         }
         
         public virtual bool OptionsDlg()
@@ -1347,8 +1330,7 @@ namespace AxSPELLCHECKERLib
             {
                 throw new AxHost.InvalidActiveXStateException("OptionsDlg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.OptionsDlg();
-            return retVal;
+            return this.ocx.OptionsDlg();
         }
         
         protected override void CreateSink()
